@@ -25,6 +25,7 @@ namespace HP25LP
             this.SetDesktopLocation(Globals.App.Left + Globals.App.Width, Globals.App.Top);
             vScrollBar1.Maximum = Globals.App.opcodebuf.Length;
             Loaded = true;
+            opcodedisplay_SizeChanged(sender, e);
         }
 
         /// <summary>
@@ -67,7 +68,7 @@ namespace HP25LP
                 }
                 if (i < 10)
                 {
-                    cursor += strArray[i].Length + 2;
+                    cursor += strArray[i].Length + System.Environment.NewLine.Length;
                 }
                 val++;
             }
